@@ -10,7 +10,17 @@ namespace Ch4_UsingSelectCase
 		public static void Main()
 		{
 			Console.WriteLine("Enter a number:");
-			int intNumberEntered = IntegerType.FromString(Console.ReadLine());
+			int intNumberEntered;
+			try
+			{
+				intNumberEntered = IntegerType.FromString(Console.ReadLine());
+			}
+			catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
+			{
+				Console.WriteLine("That's not a number I can use.");
+				Console.ReadLine();
+				return;
+			}
 			if (intNumberEntered == 5)
 			{
 				Console.WriteLine("You entered five.");

@@ -10,6 +10,8 @@ public class Module1Tests
 	[InlineData("2", "Your number is less than 5.")]
 	[InlineData("11", "You hit the jackpot.")]
 	[InlineData("6", "That's nice.")]
+	[InlineData("abc", "That's not a number I can use.")]
+	[InlineData("99999999999", "That's not a number I can use.")]
 	public void AnswersTheNumberEntered(string number, string answer)
 	{
 		StringWriter output = new StringWriter();
